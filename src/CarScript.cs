@@ -9,10 +9,10 @@ public class CarScript : MonoBehaviour {
     private bool fast;
     private Vector3 direction;
     public enum Direction {DOWNRIGHT, DOWNLEFT};
-    public Direction carDirection;
+    public Direction carDirection = Direction.DOWNLEFT;
 
     void Start() {
-        SetDirection(Direction.DOWNLEFT);
+        SetDirection(carDirection);
         speed = 2;
         fast = false;
     }

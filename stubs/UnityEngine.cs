@@ -20,7 +20,7 @@ namespace UnityEngine {
         }
 
         public void SendMessage(string name) {
-            GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(this, null);
+            GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
         }
     }
 }
